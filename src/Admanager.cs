@@ -26,8 +26,8 @@ public class Admanager : MonoBehaviour
     /// </summary>
     public static void InitializADS()
     {
+        bannerView?.Destroy();
         bannerView = new BannerView("ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
-        interstitial = new InterstitialAd("ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID");
         BannerLaod();
         AdmobLoad();
 
@@ -70,6 +70,7 @@ public class Admanager : MonoBehaviour
 
     public static void AdmobLoad()
     {
+        interstitial = new InterstitialAd("ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID");
         AdRequest request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);
         

@@ -1,4 +1,4 @@
-// Stand-ins for Unity and the ad SDKs, which run only in a Unity player; each ad call prints a line.
+// Stand-ins for Unity and the ad SDKs; each ad call prints a line.
 using static System.Console;
 namespace UnityEngine { public class MonoBehaviour { } }
 namespace UnityEngine.Advertisements
@@ -20,12 +20,14 @@ namespace GoogleMobileAds.Api
         public BannerView(string adUnitId, AdSize size, AdPosition position) { }
         public void LoadAd(AdRequest request) => WriteLine("banner load");
         public void Show() => WriteLine("banner show");
+        public void Destroy() => WriteLine("banner destroy");
     }
     public class InterstitialAd
     {
+        bool used;
         public InterstitialAd(string adUnitId) { }
         public void LoadAd(AdRequest request) => WriteLine("interstitial load");
-        public void Show() => WriteLine("interstitial show");
+        public void Show() { if (!used) WriteLine("interstitial show"); used = true; }
     }
 }
 namespace Heyzap

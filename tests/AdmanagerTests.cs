@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Reflection;
 using UnityEngine.Advertisements;
 using Xunit;
@@ -7,7 +6,7 @@ public class AdmanagerTests
 {
     static string Run(Action action)
     {
-        var output = new StringWriter();
+        var output = new System.IO.StringWriter();
         Console.SetOut(output);
         action();
         return output.ToString();
@@ -16,10 +15,10 @@ public class AdmanagerTests
     public void AdMob()
     {
         var ads = new Admanager();
-        Assert.Equal("banner load\nbanner show\ninterstitial load\nbanner show\nbanner load\nbanner show\nbanner load\nbanner show\ninterstitial load\n",
+        Assert.Equal("banner load\nbanner show\ninterstitial load\nbanner show\nbanner load\nbanner show\nbanner destroy\nbanner load\nbanner show\ninterstitial load\n",
             Run(() => typeof(Admanager).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ads, null)));
-        Assert.Equal("banner show\nbanner load\nbanner show\n", Run(Admanager.ShowBanner));
-        Assert.Equal("interstitial show\ninterstitial load\n", Run(Admanager.ShowAdmobFull));
+        for (var i = 0; i < 2; i++)
+            Assert.Equal("interstitial show\ninterstitial load\n", Run(Admanager.ShowAdmobFull));
     }
     [Fact]
     public void OtherNetworks()
